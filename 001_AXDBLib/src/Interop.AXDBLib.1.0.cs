@@ -4,6 +4,13 @@ namespace AXDBLib
     using System.Runtime.InteropServices;
     
     
+    [ComImport()]
+    [Guid("9F61ADC1-6132-4AA5-92D3-1848CA101F4D")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IAcadDatabase
+    {
+    }
+    
     /// <summary>
     /// The method order here sets the COM vtable slots after the inherited IAcadDatabase members,
     /// and each DispId must match the type library. Reordering, inserting or renumbering members
