@@ -1,0 +1,5 @@
+internal struct Студент
+{
+	public string Фамилия;
+	public int[] Оценки;
+}
