@@ -15,7 +15,7 @@ internal class Module1
 		return false;
 	}
 
-	internal static string Предикат2(global::Студент S)
+	internal static string ФамилияСтудента(global::Студент S)
 	{
 		string фамилия = S.Фамилия;
 		return фамилия;
@@ -40,7 +40,7 @@ internal class Module1
 		global::System.Collections.Generic.IEnumerable<global::Студент> запрос = global::System.Linq.Enumerable.Where(список, new global::System.Func<global::Студент, bool>(global::Module1.Предикат));
 		// OrderBy is stable and compares surnames with the current culture's string rules. With
 		// this data it prints Белова, Григорьева, Данилов.
-		запрос = global::System.Linq.Enumerable.OrderBy(запрос, new global::System.Func<global::Студент, string>(global::Module1.Предикат2));
+		запрос = global::System.Linq.Enumerable.OrderBy(запрос, new global::System.Func<global::Студент, string>(global::Module1.ФамилияСтудента));
 
 		foreach (global::Студент студент in запрос)
 		{
