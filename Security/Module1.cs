@@ -1,7 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
 internal class Module1
 {
-	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool Предикат(global::Студент S)
+	internal static bool Предикат(Студент S)
 	{
 		// Stops at the first grade of 2 or lower; a student with no grades is never selected.
 		foreach (int оценка in S.Оценки)
@@ -15,16 +18,15 @@ internal class Module1
 		return false;
 	}
 
-	internal static string ФамилияСтудента(global::Студент S)
+	internal static string ФамилияСтудента(Студент S)
 	{
-		string фамилия = S.Фамилия;
-		return фамилия;
+		return S.Фамилия;
 	}
 
 	internal static int Main(string[] args)
 	{
-		global::System.Console.ForegroundColor = global::System.ConsoleColor.White;
-		global::Студент[] студенты = new global::Студент[5];
+		Console.ForegroundColor = ConsoleColor.White;
+		Студент[] студенты = new Студент[5];
 		студенты[0].Фамилия = "Андреев";
 		студенты[0].Оценки = new int[] { 5, 4, 4, 5 };
 		студенты[1].Фамилия = "Белова";
@@ -35,20 +37,20 @@ internal class Module1
 		студенты[3].Оценки = new int[] { 2, 4, 3, 2 };
 		студенты[4].Фамилия = "Данилов";
 		студенты[4].Оценки = new int[] { 2, 3, 4, 3 };
-		global::System.Collections.Generic.List<global::Студент> список = global::System.Linq.Enumerable.ToList(студенты);
+		List<Студент> список = Enumerable.ToList(студенты);
 		// Deferred: the filter and sort run only when the foreach below enumerates the query.
-		global::System.Collections.Generic.IEnumerable<global::Студент> запрос = global::System.Linq.Enumerable.Where(список, new global::System.Func<global::Студент, bool>(global::Module1.Предикат));
+		IEnumerable<Студент> запрос = Enumerable.Where(список, Предикат);
 		// OrderBy is stable and compares surnames with the current culture's string rules. With
 		// this data it prints Белова, Григорьева, Данилов.
-		запрос = global::System.Linq.Enumerable.OrderBy(запрос, new global::System.Func<global::Студент, string>(global::Module1.ФамилияСтудента));
+		запрос = Enumerable.OrderBy(запрос, ФамилияСтудента);
 
-		foreach (global::Студент студент in запрос)
+		foreach (Студент студент in запрос)
 		{
-			global::System.Console.WriteLine("{0} ", (object)студент.Фамилия);
+			Console.WriteLine("{0} ", студент.Фамилия);
 		}
 
 		// Keeps the console window open until a key is pressed.
-		global::System.Console.ReadKey();
+		Console.ReadKey();
 		return 0;
 	}
 }
